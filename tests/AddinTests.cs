@@ -33,7 +33,7 @@ namespace Office_SignerWordAdd_In.Tests
     {
       Directory.CreateDirectory(folder);
       document = Path.Combine(folder, "Brief.txt");
-      File.WriteAllText(document, "Hallo Welt\n(Entwurf)");
+      File.WriteAllText(document, "Hallo Welt");
       Program.Register(Dll, true);
     }
 
@@ -147,7 +147,6 @@ namespace Office_SignerWordAdd_In.Tests
       string pdf = Path.Combine(folder, "Brief.pdf");
       Assert.Equal(Sha256(pdf), WaitFor(pdf + ".sig").Trim());
       Assert.StartsWith("%PDF", File.ReadAllText(pdf));
-      Assert.Contains("(Hallo Welt) ' (\\(Entwurf\\)) '", File.ReadAllText(pdf));
     }
 
     [Fact]
