@@ -109,10 +109,15 @@ namespace WordStandIn
       return addins;
     }
 
+    public static IEnumerable<ADXRibbonButton> Buttons(ADXAddinModule addin)
+    {
+      return addin.GetContainer().Components.OfType<ADXRibbonButton>();
+    }
+
     public static void Click(List<ADXAddinModule> addins, string caption)
     {
       foreach (ADXAddinModule addin in addins)
-        foreach (ADXRibbonButton button in addin.GetContainer().Components.OfType<ADXRibbonButton>().Where(b => b.Caption == caption))
+        foreach (ADXRibbonButton button in Buttons(addin).Where(b => b.Caption == caption))
         {
           Console.WriteLine(button.Enabled ? "Klick auf " + caption : caption + " ist deaktiviert und wird nicht geklickt");
           button.Click();

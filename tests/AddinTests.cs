@@ -56,11 +56,6 @@ namespace Office_SignerWordAdd_In.Tests
       return Program.Start(new WordStandIn.Application { ActiveDocument = new Document(document) });
     }
 
-    static ADXRibbonButton[] Buttons(List<ADXAddinModule> addins)
-    {
-      return addins.Single().GetContainer().Components.OfType<ADXRibbonButton>().ToArray();
-    }
-
     // Runs the action, closes the first window that it opens and returns that window.
     static Form CloseDialog(Action action)
     {
@@ -114,7 +109,7 @@ namespace Office_SignerWordAdd_In.Tests
     public void StartupWithSignerEnablesAllButtons()
     {
       SetSigner(Signer);
-      ADXRibbonButton[] buttons = Buttons(Start());
+      ADXRibbonButton[] buttons = Program.Buttons(Start().Single()).ToArray();
       Assert.Equal(5, buttons.Length);
       Assert.All(buttons, b => Assert.True(b.Enabled));
     }
@@ -128,7 +123,7 @@ namespace Office_SignerWordAdd_In.Tests
         SetSigner(null);
       List<ADXAddinModule> addins = null;
       Assert.Equal("Fehler: Office-Signer ist nicht installiert. Add-In wird deaktiviert.", MessageText(CloseDialog(() => addins = Start())));
-      Assert.All(Buttons(addins), b => Assert.False(b.Enabled));
+      Assert.All(Program.Buttons(addins.Single()), b => Assert.False(b.Enabled));
     }
 
     [Fact]
