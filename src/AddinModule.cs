@@ -64,7 +64,7 @@ namespace Office_SignerWordAdd_In
     /// <summary>
     /// Null when the host is not Word.
     /// </summary>
-    public new Microsoft.Office.Interop.Word._Application WordApp
+    public Microsoft.Office.Interop.Word._Application WordApp
     {
       get
       {
