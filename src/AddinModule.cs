@@ -78,10 +78,10 @@ namespace Office_SignerWordAdd_In
     {
       try
       {
-        ((Microsoft.Office.Interop.Word._Document)WordApp.ActiveDocument).Save();
+        WordApp.ActiveDocument.Save();
         // The document is saved first so the tool reads the current content from disk. FullName is
         // read after the save.
-        OfficeSigner.Sign(((Microsoft.Office.Interop.Word._Document)WordApp.ActiveDocument).FullName);
+        OfficeSigner.Sign(WordApp.ActiveDocument.FullName);
       }
       catch (Exception) { };
     }
@@ -138,8 +138,8 @@ namespace Office_SignerWordAdd_In
     {
       try
       {
-        ((Microsoft.Office.Interop.Word._Document)WordApp.ActiveDocument).Save();
-        string fullfilename = ((Microsoft.Office.Interop.Word._Document)WordApp.ActiveDocument).FullName;
+        WordApp.ActiveDocument.Save();
+        string fullfilename = WordApp.ActiveDocument.FullName;
         // Swaps the extension for .pdf, e.g. "C:\Docs\Report.docx" becomes "C:\Docs\Report.pdf". A
         // name without a dot gives -1, so Remove throws and the outer catch ends the click with no
         // message.
@@ -148,7 +148,7 @@ namespace Office_SignerWordAdd_In
         fullfilename = fullfilename.Remove(lastPoint);
         // Create a .pdf with the same filename
         fullfilename += ".pdf";
-        ((Microsoft.Office.Interop.Word._Document)WordApp.ActiveDocument).ExportAsFixedFormat(fullfilename, 
+        WordApp.ActiveDocument.ExportAsFixedFormat(fullfilename, 
           Microsoft.Office.Interop.Word.WdExportFormat.wdExportFormatPDF, false, 
           Microsoft.Office.Interop.Word.WdExportOptimizeFor.wdExportOptimizeForPrint,
           Microsoft.Office.Interop.Word.WdExportRange.wdExportAllDocument, 
@@ -180,8 +180,8 @@ namespace Office_SignerWordAdd_In
     {
       try
       {
-        ((Microsoft.Office.Interop.Word._Document)WordApp.ActiveDocument).Save();
-        OfficeSigner.SignTimestamp(((Microsoft.Office.Interop.Word._Document)WordApp.ActiveDocument).FullName);
+        WordApp.ActiveDocument.Save();
+        OfficeSigner.SignTimestamp(WordApp.ActiveDocument.FullName);
       }
       catch (Exception) { };
     }
