@@ -118,14 +118,14 @@ namespace Office_SignerWordAdd_In
       };
     }
 
-    void enableButtons(Boolean t)
+    void enableButtons(Boolean enabled)
     {
-      adxRibbonButton_SignDoc.Enabled = t;
-      adxRibbonButton_PDFSign.Enabled = t;
-      adxRibbonButton_Timestamp.Enabled = t;
-      adxRibbonButton_Setup.Enabled = t;
+      adxRibbonButton_SignDoc.Enabled = enabled;
+      adxRibbonButton_PDFSign.Enabled = enabled;
+      adxRibbonButton_Timestamp.Enabled = enabled;
+      adxRibbonButton_Setup.Enabled = enabled;
       // Info is disabled too, so no button works without the tool.
-      adxRibbonButton_info.Enabled = t;
+      adxRibbonButton_info.Enabled = enabled;
     }
 
     private void adxRibbonButton_info_OnClick(object sender, IRibbonControl control, bool pressed)
