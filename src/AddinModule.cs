@@ -83,7 +83,10 @@ namespace Office_SignerWordAdd_In
         // read after the save.
         OfficeSigner.Sign(WordApp.ActiveDocument.FullName);
       }
-      catch (Exception) { };
+      catch (Exception ex)
+      {
+        System.Windows.Forms.MessageBox.Show("Exception: " + ex.Message, "Fehler", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+      };
     }
 
     private void adxRibbonButton_Setup_OnClick(object sender, IRibbonControl control, bool pressed)
@@ -130,8 +133,8 @@ namespace Office_SignerWordAdd_In
 
     private void adxRibbonButton_info_OnClick(object sender, IRibbonControl control, bool pressed)
     {
-      Office_SignerWordAdd_In.Extras.InfoForm info = new Office_SignerWordAdd_In.Extras.InfoForm();
-      info.ShowDialog();
+      using (Office_SignerWordAdd_In.Extras.InfoForm info = new Office_SignerWordAdd_In.Extras.InfoForm())
+        info.ShowDialog();
     }
 
     private void adxRibbonButton_PDFSign_OnClick(object sender, IRibbonControl control, bool pressed)
@@ -141,8 +144,7 @@ namespace Office_SignerWordAdd_In
         WordApp.ActiveDocument.Save();
         string fullfilename = WordApp.ActiveDocument.FullName;
         // Swaps the extension for .pdf, e.g. "C:\Docs\Report.docx" becomes "C:\Docs\Report.pdf". A
-        // name without a dot gives -1, so Remove throws and the outer catch ends the click with no
-        // message.
+        // name without a dot gives -1, so Remove throws and the outer catch shows the exception.
         int lastPoint = fullfilename.LastIndexOf(".");
         // Remove the extension from the filename
         fullfilename = fullfilename.Remove(lastPoint);
@@ -162,8 +164,8 @@ namespace Office_SignerWordAdd_In
           true, 
           true,
           System.Reflection.Missing.Value);
-        // Only a failure to launch the signer is reported. Save or export failures fall to the
-        // outer catch and show nothing.
+        // A failure to launch the signer is reported here, a save or export failure by the outer
+        // catch.
         try
         {
           OfficeSigner.Sign(fullfilename);
@@ -173,7 +175,10 @@ namespace Office_SignerWordAdd_In
           System.Windows.Forms.MessageBox.Show("Exception: " + ex.Message, "Fehler", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
         };
       }
-      catch (Exception) { };
+      catch (Exception ex)
+      {
+        System.Windows.Forms.MessageBox.Show("Exception: " + ex.Message, "Fehler", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+      };
     }
 
     private void adxRibbonButton_Timestamp_OnClick(object sender, IRibbonControl control, bool pressed)
@@ -183,7 +188,10 @@ namespace Office_SignerWordAdd_In
         WordApp.ActiveDocument.Save();
         OfficeSigner.SignTimestamp(WordApp.ActiveDocument.FullName);
       }
-      catch (Exception) { };
+      catch (Exception ex)
+      {
+        System.Windows.Forms.MessageBox.Show("Exception: " + ex.Message, "Fehler", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+      };
     }
   }
 
@@ -193,13 +201,17 @@ namespace Office_SignerWordAdd_In
     {
       // The registry is read again on every call, and a missing key throws out to the click
       // handler's catch. The "Folder" value is used as the executable path itself.
-      string path = (string)Registry.LocalMachine.OpenSubKey("SOFTWARE\\Zalritec\\Officesigner").GetValue("Folder");
-      Process process = new Process();
-      process.StartInfo.FileName = path;
-      process.StartInfo.Arguments = parameter;
-      // Start does not wait for the tool to exit, so the click returns while signing may still be
-      // running.
-      process.Start();
+      string path;
+      using (RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Zalritec\\Officesigner"))
+        path = (string)key.GetValue("Folder");
+      using (Process process = new Process())
+      {
+        process.StartInfo.FileName = path;
+        process.StartInfo.Arguments = parameter;
+        // Start does not wait for the tool to exit, so the click returns while signing may still be
+        // running.
+        process.Start();
+      }
     }
 
     public static void Config()

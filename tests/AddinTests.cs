@@ -56,8 +56,9 @@ namespace Office_SignerWordAdd_In.Tests
       return Program.Start(new WordStandIn.Application { ActiveDocument = new Document(document) });
     }
 
-    // Runs the action, closes the first window that it opens and returns that window.
-    static Form CloseDialog(Action action)
+    // Runs the action, closes the first window that it opens and returns that window. whileOpen
+    // sees the window before it closes.
+    static Form CloseDialog(Action action, Action<Form> whileOpen = null)
     {
       Form dialog = null;
       using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
@@ -68,6 +69,8 @@ namespace Office_SignerWordAdd_In.Tests
           if (dialog != null)
           {
             timer.Stop();
+            if (whileOpen != null)
+              whileOpen(dialog);
             dialog.Close();
           }
         };
@@ -179,10 +182,12 @@ namespace Office_SignerWordAdd_In.Tests
     {
       SetSigner(Signer);
       List<ADXAddinModule> addins = Start();
-      InfoForm info = Assert.IsType<InfoForm>(CloseDialog(() => Program.Click(addins, "Info")));
+      InfoForm info = Assert.IsType<InfoForm>(CloseDialog(() => Program.Click(addins, "Info"), open =>
+      {
+        Assert.Equal(229, open.Controls.OfType<PictureBox>().Single().Image.Width);
+        Assert.Contains("Office_SignerWordAdd_In", open.Controls.OfType<Label>().Single().Text);
+      }));
       Assert.Equal("Info", info.Text);
-      Assert.Equal(229, info.Controls.OfType<PictureBox>().Single().Image.Width);
-      Assert.Contains("Office_SignerWordAdd_In", info.Controls.OfType<Label>().Single().Text);
     }
   }
 }
